@@ -11,7 +11,7 @@ namespace Doituong_dulieu.Tests
         public void DTKho_GiuGiaTri()
         {
             DTKho kho = new DTKho { Makho = 7, TenKho = "Kho A" };
-            new DTKho { Makho = 8, TenKho = "Kho B" };
+            _ = new DTKho { Makho = 8, TenKho = "Kho B" };
             Assert.Equal(7, kho.Makho);
             Assert.Equal("Kho A", kho.TenKho);
         }
@@ -20,7 +20,7 @@ namespace Doituong_dulieu.Tests
         public void DTKhoaPhong_GiuGiaTri()
         {
             DTKhoaPhong kp = new DTKhoaPhong { MaKP = "KP01", TenKP = "Khoa Noi" };
-            new DTKhoaPhong { MaKP = "KP02", TenKP = "Khoa Ngoai" };
+            _ = new DTKhoaPhong { MaKP = "KP02", TenKP = "Khoa Ngoai" };
             Assert.Equal("KP01", kp.MaKP);
             Assert.Equal("Khoa Noi", kp.TenKP);
         }
@@ -29,7 +29,7 @@ namespace Doituong_dulieu.Tests
         public void DTLoaiTaiSan_GiuGiaTri()
         {
             DTLoaiTaiSan loai = new DTLoaiTaiSan { MaLoaiTS = "L01", TenLoaiTaiSan = "May tinh" };
-            new DTLoaiTaiSan { MaLoaiTS = "L02", TenLoaiTaiSan = "Ban ghe" };
+            _ = new DTLoaiTaiSan { MaLoaiTS = "L02", TenLoaiTaiSan = "Ban ghe" };
             Assert.Equal("L01", loai.MaLoaiTS);
             Assert.Equal("May tinh", loai.TenLoaiTaiSan);
         }
@@ -38,7 +38,7 @@ namespace Doituong_dulieu.Tests
         public void DTNhaCungCap_GiuGiaTri()
         {
             DTNhaCungCap ncc = new DTNhaCungCap { Ma_NCC = "N01", Ten_NCC = "Cong ty B", DiaChi = "Ha Noi", Tel = "0241", MST = "0101" };
-            new DTNhaCungCap { Ma_NCC = "N02", Ten_NCC = "Cong ty D", DiaChi = "Hue", Tel = "0234", MST = "0303" };
+            _ = new DTNhaCungCap { Ma_NCC = "N02", Ten_NCC = "Cong ty D", DiaChi = "Hue", Tel = "0234", MST = "0303" };
             Assert.Equal("N01", ncc.Ma_NCC);
             Assert.Equal("Cong ty B", ncc.Ten_NCC);
             Assert.Equal("Ha Noi", ncc.DiaChi);
@@ -50,7 +50,7 @@ namespace Doituong_dulieu.Tests
         public void DTNhanVien_GiuGiaTri()
         {
             DTNhanVien nv = new DTNhanVien { MaNV = "NV01", TenNhanVien = "Nguyen Van C", GoiTinh = true, Tel = "0912", ChucVu = "Ke toan", MaKP = "KP01" };
-            new DTNhanVien { MaNV = "NV02", TenNhanVien = "Tran Thi E", GoiTinh = false, Tel = "0988", ChucVu = "Thu kho", MaKP = "KP02" };
+            _ = new DTNhanVien { MaNV = "NV02", TenNhanVien = "Tran Thi E", GoiTinh = false, Tel = "0988", ChucVu = "Thu kho", MaKP = "KP02" };
             Assert.Equal("NV01", nv.MaNV);
             Assert.Equal("Nguyen Van C", nv.TenNhanVien);
             Assert.True(nv.GoiTinh);
@@ -63,7 +63,7 @@ namespace Doituong_dulieu.Tests
         public void DTTaiSan_GiuGiaTri()
         {
             DTTaiSan ts = new DTTaiSan { MaTS = "TS01", TenTaiSan = "Laptop", XuatXu = "Nhat", NamSanXuat = "2020", MaLoaiTS = "L01" };
-            new DTTaiSan { MaTS = "TS02", TenTaiSan = "Tu sat", XuatXu = "Duc", NamSanXuat = "2018", MaLoaiTS = "L02" };
+            _ = new DTTaiSan { MaTS = "TS02", TenTaiSan = "Tu sat", XuatXu = "Duc", NamSanXuat = "2018", MaLoaiTS = "L02" };
             Assert.Equal("TS01", ts.MaTS);
             Assert.Equal("Laptop", ts.TenTaiSan);
             Assert.Equal("Nhat", ts.XuatXu);
